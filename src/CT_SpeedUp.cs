@@ -1,0 +1,7 @@
+/// <summary>
+/// 卡牌的效果
+/// 加速
+/// </summary>
+public class CT_SpeedUp : CT_Weapon
+{
+}
