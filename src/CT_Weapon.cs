@@ -1,0 +1,6 @@
+/// <summary>
+/// 卡牌效果的基类
+/// </summary>
+public class CT_Weapon
+{
+}
