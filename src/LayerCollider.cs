@@ -1,9 +1,7 @@
-/// <summary>
-/// 碰撞层的设定
-/// </summary>
 using UnityEngine;
 
 /// <summary>
+/// 碰撞层的设定
 /// Masks are bit flags, one per layer index (ENEMY is layer 8, value 256), so they combine with
 /// bitwise OR for raycast or overlap layer masks.
 /// </summary>
